@@ -1,0 +1,8 @@
+using Eco.Gameplay.Items;
+
+namespace Eco.Mods.TechTree
+{
+    public class JDElectricSkillBook : Item
+    {
+    }
+}
